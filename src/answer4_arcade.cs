@@ -1,0 +1,20 @@
+using UnityEngine;
+ 
+public class answer4_arcade : MonoBehaviour {
+private button_arcade startTex4;
+	public GUIStyle on;
+	public string stroka;
+void Awake() 
+{
+	startTex4 = GameObject.Find("Texture4").GetComponent<button_arcade>();
+}
+void OnGUI() 
+{
+		on.fontSize = Screen.height / 15;
+		// Bottom-right cell; its offsets match answer2's x and answer3's y.
+		if (GUI.Button(new Rect(Screen.width /1.95F, Screen.height /1.47F, Screen.width / 2.3F, Screen.height / 7), stroka, on)) 
+		{
+		startTex4.OnMDown();
+		}
+}
+}

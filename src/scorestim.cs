@@ -1,0 +1,25 @@
+using UnityEngine;
+
+/// <summary>
+/// Shows the best timed-mode score kept on ScoreHolder.
+/// </summary>
+public class scorestim : MonoBehaviour {
+
+	[HideInInspector]public GUIText aCurrentText;
+	
+	score fromScore;
+
+	// Use this for initialization
+	void Start () {
+			aCurrentText = GetComponent<GUIText>();
+			// Font is a fifteenth of screen height, for example 60 on a 900-pixel screen.
+			aCurrentText.fontSize = Screen.height / 15;
+			fromScore = GameObject.Find("ScoreHolder").GetComponent<score>();
+			aCurrentText.text = ""+fromScore.timBest;
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+}
