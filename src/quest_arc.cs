@@ -28,7 +28,7 @@ public class quest_arc : MonoBehaviour {
 		// nQuest is public and shown as "n/15"; if Start runs again on the same component, the
 		// count advances by one.
 		nQuest++;
-		toQuestNum = "Вопрос №"+nQuest+"/15";
+		toQuestNum = "Question №"+nQuest+"/15";
 		GameObject.Find("question_num").guiText.fontSize = (int)Screen.height/20;
 		GameObject.Find("question_num").guiText.text = toQuestNum;
 		

@@ -25,9 +25,8 @@ public class quest_arc_rus : MonoBehaviour {
 		toGUItext = GetComponent<textHolderQuestion>();
 		        
 		
-		// The counter text here is "Question №n/15" while the type names carry _rus.
 		nQuest++;
-		toQuestNum = "Question №"+nQuest+"/15";
+		toQuestNum = "Вопрос №"+nQuest+"/15";
 		GameObject.Find("question_num").guiText.fontSize = (int)Screen.height/20;
 		GameObject.Find("question_num").guiText.text = toQuestNum;
 		
