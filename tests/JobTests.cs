@@ -182,7 +182,7 @@ public class JobTests
 		GoogleAnalytics.EndSession();
 		GoogleAnalytics.LogScreen("Main Menu");
 		GoogleAnalytics.LogEvent("Click", "Menu", "Arcade");
-		GoogleAnalytics.LogTransaction("T1", 0.99f, "USD", "Store", "FullVersion", 1);
+		GoogleAnalytics.LogTransaction("T1", 5, "USD", "Store", "FullVersion", 1);
 		GoogleAnalytics.LogSocial("Twitter", "Tweet", "score");
 		Engine.Pause(true);
 		Engine.Pause(false);
@@ -194,7 +194,7 @@ public class JobTests
 		Assert.Contains("&cd=Main%20Menu&", hits[2]);
 		Assert.Contains("&ea=Click&ec=Menu&el=Arcade&", hits[3]);
 		Assert.Contains("&t=transaction&", hits[4]);
-		Assert.Contains("&ti=T1&tr=0.99&cu=USD&ta=Store&", hits[4]);
+		Assert.Contains("&ti=T1&tr=5&cu=USD&ta=Store&", hits[4]);
 		Assert.Contains("&t=item&", hits[5]);
 		Assert.Contains("&ti=T1&in=FullVersion&iq=1&", hits[5]);
 		Assert.Contains("&sn=Twitter&sa=Tweet&st=score&", hits[6]);
