@@ -33,7 +33,7 @@ namespace UnityEngine
 		public static bool Quit { get; private set; }
 		/// <summary>The GUI boxes and buttons that the last frame drew.</summary>
 		public static List<Drawing> Drawn { get; private set; }
-		public static IEnumerable<GameObject> Objects { get { return objects.Where(o => !o.destroyed); } }
+		public static IEnumerable<GameObject> Objects { get { return objects; } }
 
 		internal static long Ms(float seconds) { return (long)Math.Round(seconds * 1000); }
 
@@ -79,8 +79,7 @@ namespace UnityEngine
 
 		static IEnumerable<MonoBehaviour> Active()
 		{
-			return objects.ToList().Where(o => !o.destroyed && o.activeSelf).SelectMany(o => o.components.OfType<MonoBehaviour>().ToList())
-				.Where(c => c.Alive && c.gameObject.activeSelf);
+			return objects.ToList().SelectMany(o => o.components.OfType<MonoBehaviour>().ToList()).Where(c => c.Alive && c.gameObject.activeSelf);
 		}
 
 		/// <summary>Runs one frame; true when it ended with a level load.</summary>
