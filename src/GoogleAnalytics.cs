@@ -177,7 +177,7 @@ public class GoogleAnalytics : MonoBehaviour {
  		id = WWW.EscapeURL( id ) ;
  
 		if ( revenue >= 0 ) {
-			revStr = "&tr=" + revenue;
+			revStr = "&tr=" + revenue.ToString( System.Globalization.CultureInfo.InvariantCulture );
 		}
  
 		if ( currency.Length > 0 ) {

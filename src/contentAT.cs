@@ -80,7 +80,7 @@ public class contentAT : MonoBehaviour {
 		AT[66,0]="Which art do the Corinthian, Tuscan and Doric styles belong to?"; AT[66,1]="Architecture"; AT[66,2]="Painting"; AT[66,3]="Sculpture"; AT[66,4]="Literature";
 		AT[67,0]="The Norse god of all gods?"; AT[67,1]="Odin"; AT[67,2]="Thor"; AT[67,3]="Loki"; AT[67,4]="Zeus";
 		AT[68,0]="How many astronauts made up each Apollo mission?"; AT[68,1]="3"; AT[68,2]="2"; AT[68,3]="4"; AT[68,4]="5";
-		AT[69,0]="Which of these numbers cannot be divided exactly by 11?"; AT[69,1]="333"; AT[69,2]="165"; AT[69,3]="231"; AT[69,4]="144";
+		AT[69,0]="Which of these numbers cannot be divided exactly by 11?"; AT[69,1]="333"; AT[69,2]="165"; AT[69,3]="231"; AT[69,4]="143";
 		AT[70,0]="Which colour mode is used for printing?"; AT[70,1]="CMYK"; AT[70,2]="Lab"; AT[70,3]="RGB"; AT[70,4]="HSB";
 		AT[71,0]="What colour is the precious amethyst?"; AT[71,1]="Violet-blue"; AT[71,2]="Green"; AT[71,3]="Red"; AT[71,4]="White";
 		AT[72,0]="How many different letters are used in Roman numerals?"; AT[72,1]="7"; AT[72,2]="3"; AT[72,3]="5"; AT[72,4]="6";

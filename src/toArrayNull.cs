@@ -13,8 +13,8 @@ public class toArrayNull : MonoBehaviour
 			norepeatAT[i]=i;
 		for(int i = 0; i<100; i++)
 		{
-			// The integer Range excludes 99, so position 99 is only reached by swapping.
-			k = Random.Range(0,99);
+			// The integer Range excludes its top, so 100 lets every position be chosen.
+			k = Random.Range(0,100);
 			t = norepeatAT[i];
 			norepeatAT[i] = norepeatAT[k];
 			norepeatAT[k] = t;

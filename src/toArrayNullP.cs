@@ -11,10 +11,10 @@ public class toArrayNullP : MonoBehaviour {
 			norepeatP[o] = o;
 		}
 
-		// Swaps each slot with a random one; Range(0,49) is exclusive at the top, so index 49 is
-		// only moved by its own turn.
+		// Swaps each slot with a random one; Range(0,50) is exclusive at the top, so any index can be
+		// chosen.
 		for (int i = 0; i < 50; i++) {
-			k = Random.Range(0,49);
+			k = Random.Range(0,50);
 			t = norepeatP[i];
 			norepeatP[i] = norepeatP[k];
 			norepeatP[k] = t;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using UnityEngine;
@@ -182,7 +183,12 @@ public class JobTests
 		GoogleAnalytics.EndSession();
 		GoogleAnalytics.LogScreen("Main Menu");
 		GoogleAnalytics.LogEvent("Click", "Menu", "Arcade");
-		GoogleAnalytics.LogTransaction("T1", 5, "USD", "Store", "FullVersion", 1);
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		CultureInfo comma = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+		comma.NumberFormat.NumberDecimalSeparator = ",";
+		CultureInfo.CurrentCulture = comma;
+		try { GoogleAnalytics.LogTransaction("T1", 4.5f, "USD", "Store", "FullVersion", 1); }
+		finally { CultureInfo.CurrentCulture = culture; }
 		GoogleAnalytics.LogSocial("Twitter", "Tweet", "score");
 		Engine.Pause(true);
 		Engine.Pause(false);
@@ -194,7 +200,7 @@ public class JobTests
 		Assert.Contains("&cd=Main%20Menu&", hits[2]);
 		Assert.Contains("&ea=Click&ec=Menu&el=Arcade&", hits[3]);
 		Assert.Contains("&t=transaction&", hits[4]);
-		Assert.Contains("&ti=T1&tr=5&cu=USD&ta=Store&", hits[4]);
+		Assert.Contains("&ti=T1&tr=4.5&cu=USD&ta=Store&", hits[4]);
 		Assert.Contains("&t=item&", hits[5]);
 		Assert.Contains("&ti=T1&in=FullVersion&iq=1&", hits[5]);
 		Assert.Contains("&sn=Twitter&sa=Tweet&st=score&", hits[6]);

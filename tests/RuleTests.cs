@@ -86,6 +86,20 @@ public class RuleTests
 	}
 
 	[Fact]
+	public void The_divisibility_question_has_one_right_answer_in_each_bank()
+	{
+		Play.Start(2);
+		OnlyTheFirstIsNotDivisibleBy11(Play.Find("TextForQuestion").GetComponent<contentAT>().AT);
+		Play.Start(7);
+		OnlyTheFirstIsNotDivisibleBy11(Play.Find("TextForQuestion").GetComponent<contentAT_rus>().AT);
+	}
+
+	static void OnlyTheFirstIsNotDivisibleBy11(string[,] bank)
+	{
+		Assert.Equal(new[] { false, true, true, true }, Enumerable.Range(1, 4).Select(i => int.Parse(bank[69, i]) % 11 == 0));
+	}
+
+	[Fact]
 	public void Analytics_leave_out_empty_and_negative_fields()
 	{
 		Play.Start();
