@@ -52,16 +52,10 @@ public class JobTests
 		Assert.Contains("&ea=SessionEnd", Play.Printed);
 	}
 
-	static string[,] Bank()
-	{
-		MonoBehaviour b = Play.Find("TextForQuestion").GetComponent<MonoBehaviour>();
-		return (string[,])b.GetType().GetFields().First(f => f.FieldType == typeof(string[,])).GetValue(b);
-	}
-
 	/// <summary>Answers every question right and checks each is a row of the bank, shuffled, unrepeated.</summary>
 	static void PlayFifteen(string word, int rows)
 	{
-		string[,] bank = Bank();
+		string[,] bank = Play.Bank();
 		Assert.Equal(rows, bank.GetLength(0));
 		HashSet<int> asked = new HashSet<int>();
 		for (int n = 1; n <= 15; n++)

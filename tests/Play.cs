@@ -42,6 +42,13 @@ static class Play
 	public static string Texture(string name) { return Find(name).GetComponent<GUITexture>().texture.name; }
 	public static score Score { get { return Find("ScoreHolder").GetComponent<score>(); } }
 
+	/// <summary>The question bank of the level's content script.</summary>
+	public static string[,] Bank()
+	{
+		MonoBehaviour b = Find("TextForQuestion").GetComponent<MonoBehaviour>();
+		return (string[,])b.GetType().GetFields().First(f => f.FieldType == typeof(string[,])).GetValue(b);
+	}
+
 	static readonly float[][] cells = { new float[] { 349, 411 }, new float[] { 934, 411 }, new float[] { 349, 541 }, new float[] { 934, 541 } };
 
 	/// <summary>The answer cell (0 to 3) that holds the right answer, or the first that doesn't.</summary>

@@ -85,17 +85,13 @@ public class RuleTests
 		Assert.Equal(Enumerable.Range(0, rows), rowOrder.OrderBy(r => r));
 	}
 
-	[Fact]
-	public void The_divisibility_question_has_one_right_answer_in_each_bank()
+	[Theory]
+	[InlineData(2)]
+	[InlineData(7)]
+	public void The_divisibility_question_has_one_right_answer_in_each_bank(int level)
 	{
-		Play.Start(2);
-		OnlyTheFirstIsNotDivisibleBy11(Play.Find("TextForQuestion").GetComponent<contentAT>().AT);
-		Play.Start(7);
-		OnlyTheFirstIsNotDivisibleBy11(Play.Find("TextForQuestion").GetComponent<contentAT_rus>().AT);
-	}
-
-	static void OnlyTheFirstIsNotDivisibleBy11(string[,] bank)
-	{
+		Play.Start(level);
+		string[,] bank = Play.Bank();
 		Assert.Equal(new[] { false, true, true, true }, Enumerable.Range(1, 4).Select(i => int.Parse(bank[69, i]) % 11 == 0));
 	}
 
