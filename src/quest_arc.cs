@@ -29,7 +29,7 @@ public class quest_arc : MonoBehaviour {
 		// count advances by one.
 		nQuest++;
 		toQuestNum = "Question №"+nQuest+"/15";
-		GameObject.Find("question_num").guiText.fontSize = (int)Screen.height/20;
+		GameObject.Find("question_num").guiText.fontSize = Screen.height/20;
 		GameObject.Find("question_num").guiText.text = toQuestNum;
 		
 		

@@ -27,7 +27,7 @@ public class quest_arc_rus : MonoBehaviour {
 		
 		nQuest++;
 		toQuestNum = "Вопрос №"+nQuest+"/15";
-		GameObject.Find("question_num").guiText.fontSize = (int)Screen.height/20;
+		GameObject.Find("question_num").guiText.fontSize = Screen.height/20;
 		GameObject.Find("question_num").guiText.text = toQuestNum;
 		
 		

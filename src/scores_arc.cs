@@ -7,7 +7,7 @@ public class scores_arc : MonoBehaviour {
 	
 	void Start () {
 		aCurrentText = GetComponent<GUIText>();
-		aCurrentText.fontSize = (int)Screen.height/10;
+		aCurrentText.fontSize = Screen.height/10;
 		fromScore = GameObject.Find("ScoreHolder").GetComponent<score>();
 	}
 	void Update () {

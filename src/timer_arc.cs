@@ -10,7 +10,7 @@ public class timer_arc : MonoBehaviour {
 	void Start () {
 		toScoreMode = GameObject.Find("ScoreHolder").GetComponent<score>();
 		aCurrentText = GetComponent<GUIText>();
-		aCurrentText.fontSize = (int)Screen.height/10;
+		aCurrentText.fontSize = Screen.height/10;
 		// TimeOut fires at once, then every second, so n = 16 shows 16 down to 0.
 		InvokeRepeating("TimeOut", 0, 1);	
 	}

@@ -10,7 +10,7 @@ public class timer_arc_rus : MonoBehaviour {
 	void Start () {
 		toScoreMode = GameObject.Find("ScoreHolder").GetComponent<score>();
 		aCurrentText = GetComponent<GUIText>();
-		aCurrentText.fontSize = (int)Screen.height/10;
+		aCurrentText.fontSize = Screen.height/10;
 		// TimeOut fires immediately and then each second; starting at 16 it displays 16..0.
 		InvokeRepeating("TimeOut", 0, 1);
 	}
