@@ -11,7 +11,7 @@ public class mainMusicOff : MonoBehaviour {
 	void Awake () {
 		offMusic = GameObject.Find("MusicSource");
 		offMusic.audio.Stop();
-		offMusic = GameObject.Find("MusicSourceGameOver");
-		offMusic.audio.Play();
+		onMusic = GameObject.Find("MusicSourceGameOver");
+		onMusic.audio.Play();
 	}
 }

@@ -1,14 +1,14 @@
 using UnityEngine;
 
 public class mainMusicOn : MonoBehaviour {
-	GameObject offMusic;
+	GameObject onMusic;
 	
 	/// <summary>
 	/// Starts the menu music only if it is not already playing, so going back to the menu does not
 	/// restart the track.
 	/// </summary>
 	void Awake () {
-		offMusic = GameObject.Find("MusicSource");
-		if(!offMusic.audio.isPlaying){offMusic.audio.Play();}
+		onMusic = GameObject.Find("MusicSource");
+		if(!onMusic.audio.isPlaying){onMusic.audio.Play();}
 	}
 }
