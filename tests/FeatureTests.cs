@@ -6,8 +6,8 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>One test for each job of JOBS.md, run from the start as a player runs it.</summary>
-public class JobTests
+/// <summary>One test for each feature of the game, run from the start as a player runs it.</summary>
+public class FeatureTests
 {
 	[Fact]
 	public void StartUp_starts_ads_billing_analytics_reads_best_scores_and_opens_language_choice()
