@@ -46,7 +46,7 @@ namespace UnityEngine
 
 		public static GameObject Find(string name)
 		{
-			return Engine.objects.FirstOrDefault(o => o.activeSelf && !o.destroyed && o.name == name);
+			return Engine.objects.FirstOrDefault(o => o.activeSelf && o.name == name);
 		}
 
 		public void SetActive(bool value) { activeSelf = value; }
