@@ -40,12 +40,12 @@ public class FeatureTests
 		Play.Start(menu, "ArcBest=3000\nTimBest=2000\nProBest=1000");
 		Assert.Equal(new[] { "3000", "2000", "1000" }, new[] { Play.Text("scoresarc"), Play.Text("scorestim"), Play.Text("scorespro") });
 		string[] sounds = { "MusicSource", "button_click", "button_correct", "button_wrong" };
-		Assert.True(Play.Find("MusicSource").audio.isPlaying);
+		Assert.True(GameObject.Find("MusicSource").audio.isPlaying);
 		Engine.Tap(1200, 60);
-		Assert.All(sounds, s => Assert.True(Play.Find(s).audio.mute));
+		Assert.All(sounds, s => Assert.True(GameObject.Find(s).audio.mute));
 		Assert.Equal("aNoMusic", Play.Texture("music"));
 		Engine.Tap(1200, 60);
-		Assert.All(sounds, s => Assert.False(Play.Find(s).audio.mute));
+		Assert.All(sounds, s => Assert.False(GameObject.Find(s).audio.mute));
 		Assert.Equal("aWithMusic", Play.Texture("music"));
 		if (exitBy == "click") Engine.Click("exit"); else Engine.Key("escape");
 		Assert.True(Engine.Quit);
@@ -137,13 +137,13 @@ public class FeatureTests
 		Engine.Wait(17);
 		Assert.Equal(over, Engine.Level);
 		Assert.Equal("1000", Play.Text("Score"));
-		Assert.NotNull(Play.Find("New_Best_Score!"));
+		Assert.NotNull(GameObject.Find("New_Best_Score!"));
 		Assert.Equal("arcade", Play.Texture("Mode"));
-		Assert.False(Play.Find("MusicSource").audio.isPlaying);
-		Assert.True(Play.Find("MusicSourceGameOver").audio.isPlaying);
+		Assert.False(GameObject.Find("MusicSource").audio.isPlaying);
+		Assert.True(GameObject.Find("MusicSourceGameOver").audio.isPlaying);
 		Engine.Key("escape");
 		Assert.Equal(back, Engine.Level);
-		Assert.True(Play.Find("MusicSource").audio.isPlaying);
+		Assert.True(GameObject.Find("MusicSource").audio.isPlaying);
 	}
 
 	[Fact]

@@ -37,15 +37,14 @@ static class Play
 	public static string Printed { get { return output.ToString(); } }
 	/// <summary>The analytics hits printed after the ten that start-up sends.</summary>
 	public static string[] HitsAfterStartUp { get { return Printed.Split('\n').Where(l => l.StartsWith("WWW POST")).Skip(10).ToArray(); } }
-	public static GameObject Find(string name) { return GameObject.Find(name); }
-	public static string Text(string name) { return Find(name).guiText.text; }
-	public static string Texture(string name) { return Find(name).GetComponent<GUITexture>().texture.name; }
-	public static score Score { get { return Find("ScoreHolder").GetComponent<score>(); } }
+	public static string Text(string name) { return GameObject.Find(name).guiText.text; }
+	public static string Texture(string name) { return GameObject.Find(name).GetComponent<GUITexture>().texture.name; }
+	public static score Score { get { return GameObject.Find("ScoreHolder").GetComponent<score>(); } }
 
 	/// <summary>The question bank of the level's content script.</summary>
 	public static string[,] Bank()
 	{
-		MonoBehaviour b = Find("TextForQuestion").GetComponent<MonoBehaviour>();
+		MonoBehaviour b = GameObject.Find("TextForQuestion").GetComponent<MonoBehaviour>();
 		return (string[,])b.GetType().GetFields().First(f => f.FieldType == typeof(string[,])).GetValue(b);
 	}
 
@@ -56,7 +55,7 @@ static class Play
 	{
 		return Enumerable.Range(0, 4).First(i =>
 		{
-			MonoBehaviour b = Find("Texture" + (i + 1)).GetComponent<MonoBehaviour>();
+			MonoBehaviour b = GameObject.Find("Texture" + (i + 1)).GetComponent<MonoBehaviour>();
 			return ((int)b.GetType().GetField("rndm").GetValue(b) == 1) == right;
 		});
 	}

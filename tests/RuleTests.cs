@@ -80,7 +80,7 @@ public class RuleTests
 	public void Question_orders_hold_each_row_once(int level, int rows)
 	{
 		Play.Start(level);
-		MonoBehaviour order = Play.Find("tittle_ArcadeMode").GetComponent<MonoBehaviour>();
+		MonoBehaviour order = GameObject.Find("tittle_ArcadeMode").GetComponent<MonoBehaviour>();
 		int[] rowOrder = (int[])order.GetType().GetFields().Single(f => f.FieldType == typeof(int[])).GetValue(order);
 		Assert.Equal(Enumerable.Range(0, rows), rowOrder.OrderBy(r => r));
 	}
@@ -120,6 +120,6 @@ public class RuleTests
 		Play.Answer(false);
 		Assert.Equal(5, Engine.Level);
 		Assert.Equal("timed", Play.Texture("Mode"));
-		Assert.Equal(shown, Play.Find("New_Best_Score!") != null);
+		Assert.Equal(shown, GameObject.Find("New_Best_Score!") != null);
 	}
 }
